@@ -46,8 +46,9 @@ namespace NoCompanionLimit
                 // effect here.
                 _harmony.PatchAll();
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Console.WriteLine(e);
             }
         }
     }
